@@ -16,15 +16,14 @@ namespace PayCalcFree
             // The returned Process is never used; with UseShellExecute true (the .NET Framework
             // default), a bare file name opens through its registered file association, relative
             // to the current folder.
-            Process startInfo;
             // Создаём объект заполнения параметров
-            ProcessStartInfo startInfo_temp = new ProcessStartInfo();
+            ProcessStartInfo startInfo = new ProcessStartInfo();
             // Текст команды, чтобы запустить другое приложение
-            startInfo_temp.FileName = "PayCalcFree.xlsm";
+            startInfo.FileName = "PayCalcFree.xlsm";
             // Окно приложения откроется в максимальном размере
-            startInfo_temp.WindowStyle = ProcessWindowStyle.Maximized;
+            startInfo.WindowStyle = ProcessWindowStyle.Maximized;
             // Запускаем приложение по готовой команде
-            startInfo = Process.Start(startInfo_temp);
+            Process.Start(startInfo);
         }
     }
     // Конец стандартного модуля
